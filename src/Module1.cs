@@ -55,7 +55,7 @@ internal partial class Module1
             dtq(_First, _Last, *(long*)epk((std.ia*)self));
             // Elements between the new end and the old end are destroyed before the end pointer is
             // lowered, so none of them is left constructed past the logical end.
-            cyy(self, newLast, *(long*)epj((std.ia*)self));
+            cyy(self, (long)newLast, *(long*)epj((std.ia*)self));
             *(long*)epj((std.ia*)self) = (long)newLast;
         }
     }
@@ -138,7 +138,7 @@ internal partial class Module1
             // The new end is the start plus newSize times 4 bytes; 5 options end 20 bytes in.
             newLast = (BioAPI_Data.BSPSchemaOptions*)(*(long*)epn((std.ie*)self) + (long)(newSize * (ulong)4));
             dtx(_First, _Last, *(long*)epn((std.ie*)self));
-            czk(self, newLast, *(long*)epm((std.ie*)self));
+            czk(self, (long)newLast, *(long*)epm((std.ie*)self));
             *(long*)epm((std.ie*)self) = (long)newLast;
         }
     }
@@ -207,7 +207,7 @@ internal partial class Module1
             // that is destroyed before the end pointer moves back.
             newLast = (BioAPI_Data.BSPSchemaOperations*)(*(long*)epq((std.ii*)self) + (long)(newSize * (ulong)4));
             due(_First, _Last, *(long*)epq((std.ii*)self));
-            czw(self, newLast, *(long*)epp((std.ii*)self));
+            czw(self, (long)newLast, *(long*)epp((std.ii*)self));
             *(long*)epp((std.ii*)self) = (long)newLast;
         }
     }
@@ -273,7 +273,7 @@ internal partial class Module1
             // The shrink case keeps the allocation; only the logical end moves down.
             newLast = (BioAPI_Data.BiometricType*)(*(long*)ept((std.il*)self) + (long)(newSize * (ulong)4));
             dul(_First, _Last, *(long*)ept((std.il*)self));
-            dai(self, newLast, *(long*)eps((std.il*)self));
+            dai(self, (long)newLast, *(long*)eps((std.il*)self));
             *(long*)eps((std.il*)self) = (long)newLast;
         }
     }
@@ -339,7 +339,7 @@ internal partial class Module1
             // Four bytes per entry; 10 entries end 40 bytes after the start.
             newLast = (BioAPI_Data.RegistryID*)(*(long*)epw((std.ip*)self) + (long)(newSize * (ulong)4));
             dus(_First, _Last, *(long*)epw((std.ip*)self));
-            dau(self, newLast, *(long*)epv((std.ip*)self));
+            dau(self, (long)newLast, *(long*)epv((std.ip*)self));
             *(long*)epv((std.ip*)self) = (long)newLast;
         }
     }
@@ -406,7 +406,7 @@ internal partial class Module1
             // size or the end pointer lands inside an element.
             newLast = (tm*)(*(long*)epz((std.it*)self) + (long)(newSize * (ulong)36));
             duz(_First, _Last, *(long*)epz((std.it*)self));
-            cry(self, newLast, *(long*)epy((std.it*)self));
+            cry(self, (long)newLast, *(long*)epy((std.it*)self));
             *(long*)epy((std.it*)self) = (long)newLast;
         }
     }
@@ -472,7 +472,7 @@ internal partial class Module1
             // The byte count is added directly, so 7 bytes put the end 7 past the start.
             newLast = (byte*)(*(long*)eqc((std.iw*)self) + (long)newSize);
             dvf(_First, _Last, *(long*)eqc((std.iw*)self));
-            cst(self, newLast, *(long*)eqb((std.iw*)self));
+            cst(self, (long)newLast, *(long*)eqb((std.iw*)self));
             *(long*)eqb((std.iw*)self) = (long)newLast;
         }
     }
@@ -574,7 +574,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void dhz(std.jf* _Left, std.jf* _Right, std.ci __unnamed002)
     {
-        dgu(_Right);
+        dqa(_Right);
     }
 
     internal static unsafe void dia(std.jf* first, std.jf* last, std.dw allocator)
