@@ -65,8 +65,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.hz* don(std.hz* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     /// <summary>
@@ -91,8 +90,7 @@ internal partial class Module1
 
     internal static unsafe BioAPI_Data.BSPSchemaOptions* dor(BioAPI_Data.BSPSchemaOptions* _Src)
     {
-        var result = _Src;
-        return result;
+        return _Src;
     }
 
     /// <summary>
@@ -145,8 +143,7 @@ internal partial class Module1
 
     internal static unsafe std.ic* dot(std.ic* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.jo* dou(std.jo* self, std._One_then_variadic_args_t __unnamed000, std.ic* _Val1)
@@ -163,8 +160,7 @@ internal partial class Module1
 
     internal static unsafe BioAPI_Data.BSPSchemaOperations* dox(BioAPI_Data.BSPSchemaOperations* _Src)
     {
-        var result = _Src;
-        return result;
+        return _Src;
     }
 
     /// <summary>
@@ -214,8 +210,7 @@ internal partial class Module1
 
     internal static unsafe std.ih* doz(std.ih* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.jp* dpa(std.jp* self, std._One_then_variadic_args_t __unnamed000, std.ih* _Val1)
@@ -232,8 +227,7 @@ internal partial class Module1
 
     internal static unsafe BioAPI_Data.BiometricType* dpd(BioAPI_Data.BiometricType* _Src)
     {
-        var result = _Src;
-        return result;
+        return _Src;
     }
 
     /// <summary>
@@ -280,8 +274,7 @@ internal partial class Module1
 
     internal static unsafe std.ik* dpf(std.ik* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.jq* dpg(std.jq* self, std._One_then_variadic_args_t __unnamed000, std.ik* _Val1)
@@ -298,8 +291,7 @@ internal partial class Module1
 
     internal static unsafe BioAPI_Data.RegistryID* dpj(BioAPI_Data.RegistryID* _Src)
     {
-        var result = _Src;
-        return result;
+        return _Src;
     }
 
     /// <summary>
@@ -346,8 +338,7 @@ internal partial class Module1
 
     internal static unsafe std.io* dpl(std.io* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.jr* dpm(std.jr* self, std._One_then_variadic_args_t __unnamed000, std.io* _Val1)
@@ -364,8 +355,7 @@ internal partial class Module1
 
     internal static unsafe tm* dpp(tm* _Src)
     {
-        var result = _Src;
-        return result;
+        return _Src;
     }
 
     /// <summary>
@@ -413,8 +403,7 @@ internal partial class Module1
 
     internal static unsafe std.ir* dpr(std.ir* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.js* dps(std.js* self, std._One_then_variadic_args_t __unnamed000, std.ir* _Val1)
@@ -431,8 +420,7 @@ internal partial class Module1
 
     internal static unsafe byte* dpv(byte* _Src)
     {
-        var result = _Src;
-        return result;
+        return _Src;
     }
 
     /// <summary>
@@ -479,8 +467,7 @@ internal partial class Module1
 
     internal static unsafe std.iv* dpx(std.iv* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.jt* dpy(std.jt* self, std._One_then_variadic_args_t __unnamed000, std.iv* _Val1)
@@ -492,8 +479,7 @@ internal partial class Module1
 
     internal static unsafe std.jf* dqa(std.jf* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std.jx* dqb(std.jx* self, std._One_then_variadic_args_t __unnamed000, std.jf* _Val1)
@@ -583,14 +569,12 @@ internal partial class Module1
 
     internal static unsafe sbyte** dqe(sbyte** _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe std._Container_proxy* dqf(std._Container_proxy* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void dqh(BioAPI_Data.EventKind* first, BioAPI_Data.EventKind* last, std.hi* allocator, std.ci tag)
@@ -648,8 +632,7 @@ internal partial class Module1
     internal static unsafe tm** dqt(tm** _Dest, tm* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe std._Really_trivial_ptr_iterator_tag* dqu(std._Really_trivial_ptr_iterator_tag* result, byte** first, byte** last)
@@ -665,8 +648,7 @@ internal partial class Module1
     internal static unsafe byte** dqw(byte** _Dest, byte* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     /// <summary>
@@ -853,15 +835,13 @@ internal partial class Module1
 
     internal static unsafe BioAPI_Data.SecurityProfileType* dru(BioAPI_Data.SecurityProfileType* _Ptr)
     {
-        var result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe BioAPI_Data.SecurityProfileType** drw(BioAPI_Data.SecurityProfileType** _Dest, BioAPI_Data.SecurityProfileType* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe long dry(BioAPI_Data.EventKind* _First, BioAPI_Data.EventKind* _Last)
@@ -882,8 +862,7 @@ internal partial class Module1
     internal static unsafe BioAPI_Data.EventKind** dsd(BioAPI_Data.EventKind** _Dest, BioAPI_Data.EventKind* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe long dsg(BioAPI_Data.UnitListElement* _First, BioAPI_Data.UnitListElement* _Last)
@@ -893,8 +872,7 @@ internal partial class Module1
 
     internal static unsafe BioAPI_Data.UnitListElement* dsj(BioAPI_Data.UnitListElement* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     /// <summary>
@@ -913,8 +891,7 @@ internal partial class Module1
     internal static unsafe BioAPI_Data.UnitListElement** dsn(BioAPI_Data.UnitListElement** _Dest, BioAPI_Data.UnitListElement* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe long dsp(BioAPI_Data.SecurityOptionsType* _First, BioAPI_Data.SecurityOptionsType* _Last)
@@ -935,8 +912,7 @@ internal partial class Module1
     internal static unsafe BioAPI_Data.SecurityOptionsType** dsu(BioAPI_Data.SecurityOptionsType** _Dest, BioAPI_Data.SecurityOptionsType* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe long dsw(BioAPI_Data.PopulationMember* _First, BioAPI_Data.PopulationMember* _Last)
@@ -946,15 +922,13 @@ internal partial class Module1
 
     internal static unsafe BioAPI_Data.PopulationMember* dsz(BioAPI_Data.PopulationMember* _Arg)
     {
-        var result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe BioAPI_Data.PopulationMember** dte(BioAPI_Data.PopulationMember** _Dest, BioAPI_Data.PopulationMember* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe long dtg(std.fj* _First, std.fj* _Last)
@@ -964,15 +938,13 @@ internal partial class Module1
 
     internal static unsafe std.fj* dtk(std.fj* _Ptr)
     {
-        var result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe std.fj** dtm(std.fj** _Dest, std.fj* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe long dto(std.fi* _First, std.fi* _Last)
@@ -993,8 +965,7 @@ internal partial class Module1
     internal static unsafe std.fi** dtt(std.fi** _Dest, std.fi* _Src)
     {
         *_Dest = _Src;
-        var result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe long dtv(BioAPI_Data.BSPSchemaOptions* _First, BioAPI_Data.BSPSchemaOptions* _Last)
