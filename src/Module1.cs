@@ -27,7 +27,7 @@ internal partial class Module1
             var newCapacity = dre(self, newSize);
             // A null first pointer means no block has been allocated yet, so there is nothing to
             // destroy or release.
-            if (*(long*)epk((std.ia*)self) != (long)0)
+            if (*(long*)epk((std.ia*)self) != 0)
             {
                 // Old elements are destroyed and their block released before the new block is
                 // allocated, so the old contents are gone even if allocation later fails.
@@ -51,7 +51,7 @@ internal partial class Module1
         {
             // The new end is the start plus newSize elements of 16 bytes each; for example, 3
             // elements put the end 48 bytes past the start.
-            newLast = (std.fi*)(*(long*)epk((std.ia*)self) + (long)(newSize * (ulong)16));
+            newLast = (std.fi*)(*(long*)epk((std.ia*)self) + (long)(newSize * (ulong)sizeof(std.fi)));
             dtq(_First, _Last, *(long*)epk((std.ia*)self));
             // Elements between the new end and the old end are destroyed before the end pointer is
             // lowered, so none of them is left constructed past the logical end.
@@ -115,7 +115,7 @@ internal partial class Module1
             var newCapacity = drf(self, newSize);
             // A null start pointer means no storage has been allocated, so destroying and freeing
             // are skipped.
-            if (*(long*)epn((std.ie*)self) != (long)0)
+            if (*(long*)epn((std.ie*)self) != 0)
             {
                 czk(self, *(long*)epn((std.ie*)self), *(long*)epm((std.ie*)self));
                 czo(epo((std.ie*)self), *(long*)epn((std.ie*)self), oldCapacity);
@@ -134,7 +134,7 @@ internal partial class Module1
         else
         {
             // The new end is the start plus newSize times 4 bytes; 5 options end 20 bytes in.
-            newLast = (BioAPI_Data.BSPSchemaOptions*)(*(long*)epn((std.ie*)self) + (long)(newSize * (ulong)4));
+            newLast = (BioAPI_Data.BSPSchemaOptions*)(*(long*)epn((std.ie*)self) + (long)(newSize * (ulong)sizeof(BioAPI_Data.BSPSchemaOptions)));
             dtx(_First, _Last, *(long*)epn((std.ie*)self));
             czk(self, (long)newLast, *(long*)epm((std.ie*)self));
             *(long*)epm((std.ie*)self) = (long)newLast;
@@ -183,7 +183,7 @@ internal partial class Module1
             // The grown capacity is never below newSize and, when there is room, at least 1.5
             // times the old capacity.
             var newCapacity = drg(self, newSize);
-            if (*(long*)epq((std.ii*)self) != (long)0)
+            if (*(long*)epq((std.ii*)self) != 0)
             {
                 czw(self, *(long*)epq((std.ii*)self), *(long*)epp((std.ii*)self));
                 daa(epr((std.ii*)self), *(long*)epq((std.ii*)self), oldCapacity);
@@ -201,7 +201,7 @@ internal partial class Module1
         {
             // For example, 2 operations give an end 8 bytes past the start, and everything past
             // that is destroyed before the end pointer moves back.
-            newLast = (BioAPI_Data.BSPSchemaOperations*)(*(long*)epq((std.ii*)self) + (long)(newSize * (ulong)4));
+            newLast = (BioAPI_Data.BSPSchemaOperations*)(*(long*)epq((std.ii*)self) + (long)(newSize * (ulong)sizeof(BioAPI_Data.BSPSchemaOperations)));
             due(_First, _Last, *(long*)epq((std.ii*)self));
             czw(self, (long)newLast, *(long*)epp((std.ii*)self));
             *(long*)epp((std.ii*)self) = (long)newLast;
@@ -248,7 +248,7 @@ internal partial class Module1
                 dah();
             }
             var newCapacity = drh(self, newSize);
-            if (*(long*)ept((std.il*)self) != (long)0)
+            if (*(long*)ept((std.il*)self) != 0)
             {
                 dai(self, *(long*)ept((std.il*)self), *(long*)eps((std.il*)self));
                 dam(epu((std.il*)self), *(long*)ept((std.il*)self), oldCapacity);
@@ -265,7 +265,7 @@ internal partial class Module1
         else
         {
             // The shrink case keeps the allocation; only the logical end moves down.
-            newLast = (BioAPI_Data.BiometricType*)(*(long*)ept((std.il*)self) + (long)(newSize * (ulong)4));
+            newLast = (BioAPI_Data.BiometricType*)(*(long*)ept((std.il*)self) + (long)(newSize * (ulong)sizeof(BioAPI_Data.BiometricType)));
             dul(_First, _Last, *(long*)ept((std.il*)self));
             dai(self, (long)newLast, *(long*)eps((std.il*)self));
             *(long*)eps((std.il*)self) = (long)newLast;
@@ -312,7 +312,7 @@ internal partial class Module1
                 dat();
             }
             var newCapacity = dri(self, newSize);
-            if (*(long*)epw((std.ip*)self) != (long)0)
+            if (*(long*)epw((std.ip*)self) != 0)
             {
                 dau(self, *(long*)epw((std.ip*)self), *(long*)epv((std.ip*)self));
                 daz(epx((std.ip*)self), *(long*)epw((std.ip*)self), oldCapacity);
@@ -329,7 +329,7 @@ internal partial class Module1
         else
         {
             // Four bytes per entry; 10 entries end 40 bytes after the start.
-            newLast = (BioAPI_Data.RegistryID*)(*(long*)epw((std.ip*)self) + (long)(newSize * (ulong)4));
+            newLast = (BioAPI_Data.RegistryID*)(*(long*)epw((std.ip*)self) + (long)(newSize * (ulong)sizeof(BioAPI_Data.RegistryID)));
             dus(_First, _Last, *(long*)epw((std.ip*)self));
             dau(self, (long)newLast, *(long*)epv((std.ip*)self));
             *(long*)epv((std.ip*)self) = (long)newLast;
@@ -376,7 +376,7 @@ internal partial class Module1
                 crt();
             }
             var newCapacity = crx(self, newSize);
-            if (*(long*)epz((std.it*)self) != (long)0)
+            if (*(long*)epz((std.it*)self) != 0)
             {
                 cry(self, *(long*)epz((std.it*)self), *(long*)epy((std.it*)self));
                 cse(eqa((std.it*)self), *(long*)epz((std.it*)self), oldCapacity);
@@ -394,7 +394,7 @@ internal partial class Module1
         {
             // A 36-byte stride means 2 records end 72 bytes in; the factor must match the record
             // size or the end pointer lands inside an element.
-            newLast = (tm*)(*(long*)epz((std.it*)self) + (long)(newSize * (ulong)36));
+            newLast = (tm*)(*(long*)epz((std.it*)self) + (long)(newSize * (ulong)sizeof(tm)));
             duz(_First, _Last, *(long*)epz((std.it*)self));
             cry(self, (long)newLast, *(long*)epy((std.it*)self));
             *(long*)epy((std.it*)self) = (long)newLast;
@@ -441,7 +441,7 @@ internal partial class Module1
                 cso();
             }
             var newCapacity = css(self, newSize);
-            if (*(long*)eqc((std.iw*)self) != (long)0)
+            if (*(long*)eqc((std.iw*)self) != 0)
             {
                 cst(self, *(long*)eqc((std.iw*)self), *(long*)eqb((std.iw*)self));
                 csz(eqe((std.iw*)self), *(long*)eqc((std.iw*)self), oldCapacity);
